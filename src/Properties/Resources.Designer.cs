@@ -1,0 +1,30 @@
+namespace PingNotify.Properties
+{
+    /// <summary>
+    /// Strongly typed access to Properties/Resources.resx.
+    /// </summary>
+    internal class Resources
+    {
+        private static System.Resources.ResourceManager resourceMan;
+
+        internal static System.Resources.ResourceManager ResourceManager
+        {
+            get
+            {
+                if (resourceMan == null)
+                {
+                    resourceMan = new System.Resources.ResourceManager("PingNotify.Properties.Resources", typeof(Resources).Assembly);
+                }
+                return resourceMan;
+            }
+        }
+
+        internal static System.Drawing.Bitmap TRASH_16_hot
+        {
+            get
+            {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("TRASH_16_hot")));
+            }
+        }
+    }
+}
