@@ -435,8 +435,8 @@ namespace PingNotify
             // 
             // bindingSource1
             // 
-            this.bindingSource1.DataMember = "hostinfo";
             this.bindingSource1.DataSource = this.dataSet1;
+            this.bindingSource1.DataMember = "hostinfo";
             // 
             // dataSet1
             // 
