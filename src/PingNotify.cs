@@ -129,9 +129,10 @@ namespace PingNotify
                 }
 
             }
-            catch (PingException)
+            catch (Exception ex) when (ex is PingException || ex is System.Net.Sockets.SocketException)
             {
-                // A PingException during a timer tick sets stopmonitor, so every later row in this
+                // Mono throws SocketException, not PingException, for an address that does not
+                // resolve. Either during a timer tick sets stopmonitor, so every later row in this
                 // tick and in later ticks is skipped until Start or Add clears it. The timer
                 // itself keeps running.
                 stopmonitor = true;
@@ -158,7 +159,7 @@ namespace PingNotify
 
         /// <summary>
         /// Pings the address once before adding it; a row is only added when hostalive returns
-        /// true, so an address that throws PingException is never added.
+        /// true, so an address that throws PingException (SocketException on Mono) is never added.
         /// </summary>
         private void btnWatch_Click(object sender, EventArgs e)
         {
