@@ -4,6 +4,9 @@ using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
+// The forms share one display, so the test classes take turns.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace PingNotify.Tests
 {
     /// <summary>

@@ -1,0 +1,140 @@
+using System;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+using static PingNotify.Tests.FormTests;
+
+namespace PingNotify.Tests
+{
+    /// <summary>
+    /// The host jobs, driven through the main window's controls; hosts are pinged on this machine only.
+    /// </summary>
+    public class HostTests
+    {
+        internal static void Add(Form form, string address)
+        {
+            Find<TextBox>(form, "hostAddress").Text = address;
+            Find<Button>(form, "btnWatch").PerformClick();
+        }
+
+        internal static string Cell(Form form, int row, string column)
+        {
+            return Convert.ToString(Find<DataGridView>(form, "hostDataGrid").Rows[row].Cells[column].Value);
+        }
+
+        internal static string Log(Form form)
+        {
+            return Find<RichTextBox>(form, "hostStatusLogBox").Text;
+        }
+
+        [Fact]
+        public void AddShowsAHostThatAnswersAsUp()
+        {
+            using (PingNotify form = new PingNotify())
+            {
+                form.Show();
+                Add(form, "127.0.0.1");
+                Assert.Equal(1, Find<DataGridView>(form, "hostDataGrid").Rows.Count);
+                Assert.Equal("127.0.0.1", Cell(form, 0, "hostAddressColumn"));
+                Assert.Equal("UP", Cell(form, 0, "hostStatusColumn"));
+                Assert.Matches("^[0-9]+ms$", Cell(form, 0, "responseTimeColumn"));
+                Assert.Equal("No", Cell(form, 0, "alertEmailSentColumn"));
+            }
+        }
+
+        [Fact]
+        public void AddRefusesBlankAndUnpingableAddresses()
+        {
+            using (PingNotify form = new PingNotify())
+            {
+                form.Show();
+                Add(form, "");
+                Assert.Contains("Cannot test blank address!", Log(form));
+                Add(form, "bad host!");
+                Assert.Contains("Error with host address.", Log(form));
+                Assert.Equal(0, Find<DataGridView>(form, "hostDataGrid").Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void RemoveButtonAndContextMenuTakeTheSelectedRowAway()
+        {
+            using (PingNotify form = new PingNotify())
+            {
+                form.Show();
+                Add(form, "127.0.0.1");
+                Add(form, "localhost");
+                DataGridView grid = Find<DataGridView>(form, "hostDataGrid");
+
+                grid.CurrentCell = grid.Rows[1].Cells[0];
+                Find<Button>(form, "Remove").PerformClick();
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal("127.0.0.1", Cell(form, 0, "hostAddressColumn"));
+
+                grid.CurrentCell = grid.Rows[0].Cells[0];
+                grid.ContextMenuStrip.Items["deleteToolStripMenuItem"].PerformClick();
+                Assert.Equal(0, grid.Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void StartPingsEachIntervalUntilStop()
+        {
+            using (PingNotify form = new PingNotify())
+            {
+                form.Show();
+                Add(form, "127.0.0.1");
+                string added = Cell(form, 0, "lastResponseColumn");
+                Find<NumericUpDown>(form, "intervalUpDown").Value = 1;
+                ToolStripItem status = Find<StatusStrip>(form, "statusStrip1").Items["MonitorStatusTTText"];
+
+                Find<Button>(form, "Start").PerformClick();
+                Assert.Equal("Running", status.Text);
+                DateTime until = DateTime.Now.AddSeconds(5);
+                while (Cell(form, 0, "lastResponseColumn") == added && DateTime.Now < until)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(50);
+                }
+                Assert.NotEqual(added, Cell(form, 0, "lastResponseColumn"));
+
+                Find<Button>(form, "btnClear").PerformClick();
+                Assert.Equal("Stopped", status.Text);
+            }
+        }
+
+        [Fact]
+        public void SendEmailAlertTickEnablesTheMailSettings()
+        {
+            using (PingNotify form = new PingNotify())
+            {
+                form.Show();
+                CheckBox tick = Find<CheckBox>(form, "tickToSendEmail");
+                string[] settings = { "toTextBox", "fromTextBox", "mailServerTextBox" };
+                tick.CheckState = CheckState.Checked;
+                Assert.All(settings, name => Assert.True(Find<TextBox>(form, name).Enabled));
+                tick.CheckState = CheckState.Unchecked;
+                Assert.All(settings, name => Assert.False(Find<TextBox>(form, name).Enabled));
+            }
+        }
+
+        [Fact]
+        public void LogIsClearedByHandAndAtMaxLogLines()
+        {
+            using (PingNotify form = new PingNotify())
+            {
+                form.Show();
+                Add(form, "");
+                Find<Button>(form, "btnClearLog").PerformClick();
+                Assert.Equal("", Log(form));
+
+                Find<NumericUpDown>(form, "maxloglinesUpDown").Value = 5;
+                Add(form, "");
+                Add(form, "");
+                Add(form, "");
+                Assert.Contains("Automatic Log Clearing Completed.", Log(form));
+                Assert.DoesNotContain("Cannot test blank address!", Log(form));
+            }
+        }
+    }
+}
