@@ -52,10 +52,10 @@ namespace PingNotify
                 MailAddress rcvaddress = new MailAddress(toTextBox.Text);
                 MailAddress sndaddress = new MailAddress(fromTextBox.Text);
                 MailMessage sndmsg = new MailMessage(sndaddress, rcvaddress);
-                sndmsg.Subject = hostAddress.Text + " - Monitored Host Status Change";
+                sndmsg.Subject = hostaddress + " - Monitored Host Status Change";
                 // respalert is -1 when the host is down, so the response time is left out of the
                 // body in that case.
-                if (respalert >= 1)
+                if (respalert != -1)
                 {
                     sndmsg.Body = "Host " + hostaddress + " has changed status to " + status +
                                   ". Response time: " + response + "\n\n\n---------------------------------\nAlert provided by PingNotify\nGet your copy at\nhttp://www.pingtools.example\n---------------------------------";
