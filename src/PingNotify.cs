@@ -38,8 +38,8 @@ namespace PingNotify
 
         /// <summary>
         /// Builds and sends an alert from the row's current Status and ResponseTime, so it must run
-        /// after the tick has written them. A send failure is not caught here and escapes the Tick
-        /// handler.
+        /// after the tick has written them. A mail server that refuses or can't be reached is
+        /// logged, so the tick goes on and this change is not alerted again.
         /// </summary>
         private void sendemailalert(int index, int respalert)
         {
@@ -66,7 +66,16 @@ namespace PingNotify
                                   ".\n\n\n---------------------------------\nAlert provided by PingNotify\nGet your copy at\nhttp://www.pingtools.example \n---------------------------------";
                 }
                 sms.Host = mailServerTextBox.Text;
-                sms.Send(sndmsg);
+                try
+                {
+                    sms.Send(sndmsg);
+                }
+                catch (SmtpException ex)
+                {
+                    hostStatusLogBox.AppendText("Error sending email alert for " + hostaddress + ": " + ex.Message + "\n");
+                    hostStatusLogBox.ScrollToCaret();
+                    return;
+                }
                 hostStatusLogBox.AppendText("Email alert has been sent for " + hostaddress + "\n");
                 hostStatusLogBox.ScrollToCaret();
                 dataSet1.Tables["hostinfo"].Rows[index]["AlertSent"] = System.DateTime.Now.ToString();

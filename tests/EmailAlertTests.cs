@@ -116,6 +116,11 @@ namespace PingNotify.Tests
                 sendemailalert.Invoke(form, new object[] { 0, -1 });
                 Assert.Contains("Host 127.0.0.1 has changed status to DOWN.", smtp.Mails[2]);
                 Assert.DoesNotContain("Response time", smtp.Mails[2]);
+
+                // A mail server that can't be reached is logged, and the tick goes on.
+                smtp.Dispose();
+                sendemailalert.Invoke(form, new object[] { 0, -1 });
+                Assert.Contains("Error sending email alert for 127.0.0.1", Log(form));
             }
         }
     }
