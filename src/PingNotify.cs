@@ -76,6 +76,11 @@ namespace PingNotify
                     hostStatusLogBox.ScrollToCaret();
                     return;
                 }
+                finally
+                {
+                    sndmsg.Dispose();
+                    sms.Dispose();
+                }
                 hostStatusLogBox.AppendText("Email alert has been sent for " + hostaddress + "\n");
                 hostStatusLogBox.ScrollToCaret();
                 dataSet1.Tables["hostinfo"].Rows[index]["AlertSent"] = System.DateTime.Now.ToString();
