@@ -193,6 +193,13 @@ namespace PingNotify
                 return;
             }
 
+            if (dataSet1.Tables["hostinfo"].Rows.Contains(hostAddress.Text))
+            {
+                this.hostStatusLogBox.AppendText("Host: " + hostAddress.Text + " is already listed.\n");
+                hostStatusLogBox.ScrollToCaret();
+                return;
+            }
+
 
             // intervalUpDown.Minimum is 1, so this branch guards against a zero or negative value
             // set in code.
@@ -222,8 +229,8 @@ namespace PingNotify
                     }
                     myDataRow["LastResponse"] = System.DateTime.Now.ToString();
 
-                    // HostAddress is the primary key, so adding an address already in the table
-                    // throws ConstraintException here.
+                    // HostAddress is the primary key; an address already listed was turned away
+                    // above.
                     this.dataSet1.Tables["hostinfo"].Rows.Add(myDataRow);
 
                     hostAddress.Clear();

@@ -53,6 +53,11 @@ namespace PingNotify.Tests
                 Add(form, "bad host!");
                 Assert.Contains("Error with host address.", Log(form));
                 Assert.Equal(0, Find<DataGridView>(form, "hostDataGrid").Rows.Count);
+
+                Add(form, "127.0.0.1");
+                Add(form, "127.0.0.1");
+                Assert.Contains("Host: 127.0.0.1 is already listed.", Log(form));
+                Assert.Equal(1, Find<DataGridView>(form, "hostDataGrid").Rows.Count);
             }
         }
 
