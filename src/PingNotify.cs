@@ -354,9 +354,9 @@ namespace PingNotify
                 return;
             }
 
-            // Grid row index is used as the table row index; this holds while the grid is not
-            // sorted, since the bound view then keeps table order.
-            SelectedRow = hostDataGrid.CurrentRow.Index;
+            // The selected grid row is mapped to its table row, since a sorted grid's order is not
+            // the table's.
+            SelectedRow = dataSet1.Tables["hostinfo"].Rows.IndexOf(((DataRowView)hostDataGrid.CurrentRow.DataBoundItem).Row);
 
             if (dataSet1.Tables["hostinfo"].Rows.Count > 0)
             {
@@ -376,7 +376,7 @@ namespace PingNotify
                 return;
             }
 
-            SelectedRow = hostDataGrid.CurrentRow.Index;
+            SelectedRow = dataSet1.Tables["hostinfo"].Rows.IndexOf(((DataRowView)hostDataGrid.CurrentRow.DataBoundItem).Row);
 
             if (dataSet1.Tables["hostinfo"].Rows.Count > 0)
             {

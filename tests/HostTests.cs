@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -71,14 +72,19 @@ namespace PingNotify.Tests
                 Add(form, "localhost");
                 DataGridView grid = Find<DataGridView>(form, "hostDataGrid");
 
+                // Sorted by a header, the grid's order is not the table's.
+                grid.Sort(grid.Columns["hostAddressColumn"], ListSortDirection.Descending);
                 grid.CurrentCell = grid.Rows[1].Cells[0];
                 Find<Button>(form, "Remove").PerformClick();
                 Assert.Equal(1, grid.Rows.Count);
-                Assert.Equal("127.0.0.1", Cell(form, 0, "hostAddressColumn"));
+                Assert.Equal("localhost", Cell(form, 0, "hostAddressColumn"));
 
+                Add(form, "127.0.0.1");
+                grid.Sort(grid.Columns["hostAddressColumn"], ListSortDirection.Ascending);
                 grid.CurrentCell = grid.Rows[0].Cells[0];
                 grid.ContextMenuStrip.Items["deleteToolStripMenuItem"].PerformClick();
-                Assert.Equal(0, grid.Rows.Count);
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal("localhost", Cell(form, 0, "hostAddressColumn"));
             }
         }
 
