@@ -147,8 +147,7 @@ namespace PingNotify
             {
                 // Mono throws SocketException, not PingException, for an address that does not
                 // resolve. Either during a timer tick sets stopmonitor, so every later row in this
-                // tick and in later ticks is skipped until Start or Add clears it. The timer
-                // itself keeps running.
+                // tick is skipped; the next tick clears it. The timer itself keeps running.
                 stopmonitor = true;
                 returnresponse = false;
                 hostStatusLogBox.AppendText("Error with host address.\n");
@@ -250,6 +249,7 @@ namespace PingNotify
             // Example: 5 s gives 5000 ms.
             hostWatchTimer.Interval = Decimal.ToInt16(intervalUpDown.Value) * 1000;
             int resp = -1;
+            stopmonitor = false;
             for (int c = 0; c < count; c++)
             {
 

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Data;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -26,6 +27,17 @@ namespace PingNotify.Tests
         internal static string Log(Form form)
         {
             return Find<RichTextBox>(form, "hostStatusLogBox").Text;
+        }
+
+        /// <summary>Lets the form run until done holds, for at most the given seconds.</summary>
+        internal static void WaitFor(Func<bool> done, double seconds)
+        {
+            DateTime until = DateTime.Now.AddSeconds(seconds);
+            while (!done() && DateTime.Now < until)
+            {
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
         }
 
         [Fact]
@@ -101,12 +113,17 @@ namespace PingNotify.Tests
 
                 Find<Button>(form, "Start").PerformClick();
                 Assert.Equal("Running", status.Text);
-                DateTime until = DateTime.Now.AddSeconds(5);
-                while (Cell(form, 0, "lastResponseColumn") == added && DateTime.Now < until)
-                {
-                    Application.DoEvents();
-                    Thread.Sleep(50);
-                }
+                WaitFor(() => Cell(form, 0, "lastResponseColumn") != added, 5);
+                Assert.NotEqual(added, Cell(form, 0, "lastResponseColumn"));
+
+                // A listed host that fails to resolve during a tick holds up no later tick.
+                DataTable hosts = ((DataRowView)Find<DataGridView>(form, "hostDataGrid").Rows[0].DataBoundItem).Row.Table;
+                DataRow failing = hosts.NewRow();
+                failing["HostAddress"] = "bad host!";
+                hosts.Rows.Add(failing);
+                WaitFor(() => Log(form).Contains("Error with host address."), 5);
+                added = Cell(form, 0, "lastResponseColumn");
+                WaitFor(() => Cell(form, 0, "lastResponseColumn") != added, 5);
                 Assert.NotEqual(added, Cell(form, 0, "lastResponseColumn"));
 
                 Find<Button>(form, "btnClear").PerformClick();
