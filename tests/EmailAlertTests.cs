@@ -94,12 +94,8 @@ namespace PingNotify.Tests
                 row["LastStateColumn"] = "DOWN";
 
                 Find<Button>(form, "Start").PerformClick();
-                DateTime until = DateTime.Now.AddSeconds(2.5);
-                while (DateTime.Now < until)
-                {
-                    Application.DoEvents();
-                    Thread.Sleep(50);
-                }
+                // The whole wait, so that a second alert from a later tick would be seen.
+                WaitFor(() => false, 2.5);
                 Find<Button>(form, "btnClear").PerformClick();
 
                 string mail = Assert.Single(smtp.Mails);
