@@ -38,8 +38,9 @@ namespace PingNotify
 
         /// <summary>
         /// Builds and sends an alert from the row's current Status and ResponseTime, so it must run
-        /// after the tick has written them. A mail server that refuses or can't be reached is
-        /// logged, so the tick goes on and this change is not alerted again.
+        /// after the tick has written them. A To or From that is no address, or a mail server that
+        /// refuses or can't be reached, is logged, so the tick goes on and this change is not
+        /// alerted again.
         /// </summary>
         private void sendemailalert(int index, int respalert)
         {
@@ -49,28 +50,29 @@ namespace PingNotify
             if (tickToSendEmail.Checked == true)
             {
                 SmtpClient sms = new SmtpClient();
-                MailAddress rcvaddress = new MailAddress(toTextBox.Text);
-                MailAddress sndaddress = new MailAddress(fromTextBox.Text);
-                MailMessage sndmsg = new MailMessage(sndaddress, rcvaddress);
-                sndmsg.Subject = hostaddress + " - Monitored Host Status Change";
-                // respalert is -1 when the host is down, so the response time is left out of the
-                // body in that case.
-                if (respalert != -1)
-                {
-                    sndmsg.Body = "Host " + hostaddress + " has changed status to " + status +
-                                  ". Response time: " + response + "\n\n\n---------------------------------\nAlert provided by PingNotify\nGet your copy at\nhttp://www.pingtools.example\n---------------------------------";
-                }
-                else
-                {
-                    sndmsg.Body = "Host " + hostaddress + " has changed status to " + status +
-                                  ".\n\n\n---------------------------------\nAlert provided by PingNotify\nGet your copy at\nhttp://www.pingtools.example \n---------------------------------";
-                }
-                sms.Host = mailServerTextBox.Text;
+                MailMessage sndmsg = null;
                 try
                 {
+                    MailAddress rcvaddress = new MailAddress(toTextBox.Text);
+                    MailAddress sndaddress = new MailAddress(fromTextBox.Text);
+                    sndmsg = new MailMessage(sndaddress, rcvaddress);
+                    sndmsg.Subject = hostaddress + " - Monitored Host Status Change";
+                    // respalert is -1 when the host is down, so the response time is left out of the
+                    // body in that case.
+                    if (respalert != -1)
+                    {
+                        sndmsg.Body = "Host " + hostaddress + " has changed status to " + status +
+                                      ". Response time: " + response + "\n\n\n---------------------------------\nAlert provided by PingNotify\nGet your copy at\nhttp://www.pingtools.example\n---------------------------------";
+                    }
+                    else
+                    {
+                        sndmsg.Body = "Host " + hostaddress + " has changed status to " + status +
+                                      ".\n\n\n---------------------------------\nAlert provided by PingNotify\nGet your copy at\nhttp://www.pingtools.example \n---------------------------------";
+                    }
+                    sms.Host = mailServerTextBox.Text;
                     sms.Send(sndmsg);
                 }
-                catch (SmtpException ex)
+                catch (Exception ex) when (ex is SmtpException || ex is FormatException || ex is ArgumentException)
                 {
                     hostStatusLogBox.AppendText("Error sending email alert for " + hostaddress + ": " + ex.Message + "\n");
                     hostStatusLogBox.ScrollToCaret();
@@ -78,7 +80,10 @@ namespace PingNotify
                 }
                 finally
                 {
-                    sndmsg.Dispose();
+                    if (sndmsg != null)
+                    {
+                        sndmsg.Dispose();
+                    }
                     sms.Dispose();
                 }
                 hostStatusLogBox.AppendText("Email alert has been sent for " + hostaddress + "\n");

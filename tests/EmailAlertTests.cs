@@ -6,6 +6,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -113,10 +114,13 @@ namespace PingNotify.Tests
                 Assert.Contains("Host 127.0.0.1 has changed status to DOWN.", smtp.Mails[2]);
                 Assert.DoesNotContain("Response time", smtp.Mails[2]);
 
-                // A mail server that can't be reached is logged, and the tick goes on.
+                // A mail server that can't be reached, or a To that is no address, is logged, and
+                // the tick goes on.
                 smtp.Dispose();
                 sendemailalert.Invoke(form, new object[] { 0, -1 });
-                Assert.Contains("Error sending email alert for 127.0.0.1", Log(form));
+                Find<TextBox>(form, "toTextBox").Text = "";
+                sendemailalert.Invoke(form, new object[] { 0, -1 });
+                Assert.Equal(2, Regex.Matches(Log(form), "Error sending email alert for 127.0.0.1").Count);
             }
         }
     }
