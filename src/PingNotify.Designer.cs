@@ -7,7 +7,7 @@ namespace PingNotify
         private System.Windows.Forms.TextBox hostAddress;
         private System.Windows.Forms.Label hostAddressLabel;
         private System.Windows.Forms.Button btnWatch;
-        private System.Windows.Forms.Button btnClear;
+        private System.Windows.Forms.Button btnStop;
         private System.Windows.Forms.RichTextBox hostStatusLogBox;
         private System.Windows.Forms.Timer hostWatchTimer;
         private System.Windows.Forms.Button btnClearLog;
@@ -75,7 +75,7 @@ namespace PingNotify
             this.hostAddress = new System.Windows.Forms.TextBox();
             this.hostAddressLabel = new System.Windows.Forms.Label();
             this.btnWatch = new System.Windows.Forms.Button();
-            this.btnClear = new System.Windows.Forms.Button();
+            this.btnStop = new System.Windows.Forms.Button();
             this.hostStatusLogBox = new System.Windows.Forms.RichTextBox();
             this.hostWatchTimer = new System.Windows.Forms.Timer(this.components);
             this.btnClearLog = new System.Windows.Forms.Button();
@@ -172,15 +172,15 @@ namespace PingNotify
             this.btnWatch.UseVisualStyleBackColor = true;
             this.btnWatch.Click += new System.EventHandler(this.btnWatch_Click);
             // 
-            // btnClear
+            // btnStop
             // 
-            this.btnClear.Location = new System.Drawing.Point(620, 430);
-            this.btnClear.Name = "btnClear";
-            this.btnClear.Size = new System.Drawing.Size(75, 23);
-            this.btnClear.TabIndex = 3;
-            this.btnClear.Text = "Stop";
-            this.btnClear.UseVisualStyleBackColor = true;
-            this.btnClear.Click += new System.EventHandler(this.btnClear_Click);
+            this.btnStop.Location = new System.Drawing.Point(620, 430);
+            this.btnStop.Name = "btnStop";
+            this.btnStop.Size = new System.Drawing.Size(75, 23);
+            this.btnStop.TabIndex = 3;
+            this.btnStop.Text = "Stop";
+            this.btnStop.UseVisualStyleBackColor = true;
+            this.btnStop.Click += new System.EventHandler(this.btnStop_Click);
             // 
             // hostStatusLogBox
             // 
@@ -651,7 +651,7 @@ namespace PingNotify
             this.Controls.Add(this.statusStrip1);
             this.Controls.Add(this.btnClearLog);
             this.Controls.Add(this.hostStatusLogBox);
-            this.Controls.Add(this.btnClear);
+            this.Controls.Add(this.btnStop);
             this.Controls.Add(this.btnWatch);
             this.Controls.Add(this.hostAddressLabel);
             this.Controls.Add(this.hostAddress);

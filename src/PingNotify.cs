@@ -163,7 +163,7 @@ namespace PingNotify
             return returnresponse;
         }// end hostalive
 
-        private void btnClear_Click(object sender, EventArgs e)
+        private void btnStop_Click(object sender, EventArgs e)
         {
             hostWatchTimer.Stop();
             stopmonitor = true;

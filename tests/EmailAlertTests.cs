@@ -97,7 +97,7 @@ namespace PingNotify.Tests
                 Find<Button>(form, "Start").PerformClick();
                 // The whole wait, so that a second alert from a later tick would be seen.
                 WaitFor(() => false, 2.5);
-                Find<Button>(form, "btnClear").PerformClick();
+                Find<Button>(form, "btnStop").PerformClick();
 
                 string mail = Assert.Single(smtp.Mails);
                 Assert.Contains("Subject: 127.0.0.1 - Monitored Host Status Change", mail);

@@ -126,7 +126,7 @@ namespace PingNotify.Tests
                 WaitFor(() => Cell(form, 0, "lastResponseColumn") != added, 5);
                 Assert.NotEqual(added, Cell(form, 0, "lastResponseColumn"));
 
-                Find<Button>(form, "btnClear").PerformClick();
+                Find<Button>(form, "btnStop").PerformClick();
                 Assert.Equal("Stopped", status.Text);
             }
         }
