@@ -37,8 +37,8 @@ namespace PingNotify
         private System.Data.DataColumn lrcolumn;
         private System.Data.DataColumn alertsentColumn;
         private System.Windows.Forms.TabControl frontTabControl;
-        private System.Windows.Forms.TabPage emailTabControl;
-        private System.Windows.Forms.TabPage pingControl;
+        private System.Windows.Forms.TabPage emailTab;
+        private System.Windows.Forms.TabPage pingTab;
         private System.Windows.Forms.BindingSource bindingSource1;
         private System.Windows.Forms.Button Remove;
         private System.Windows.Forms.Button Start;
@@ -114,8 +114,8 @@ namespace PingNotify
             this.alertsentColumn = new System.Data.DataColumn();
             this.LastStateColumn = new System.Data.DataColumn();
             this.frontTabControl = new System.Windows.Forms.TabControl();
-            this.emailTabControl = new System.Windows.Forms.TabPage();
-            this.pingControl = new System.Windows.Forms.TabPage();
+            this.emailTab = new System.Windows.Forms.TabPage();
+            this.pingTab = new System.Windows.Forms.TabPage();
             this.LogTab = new System.Windows.Forms.TabPage();
             this.maxloglineslabel = new System.Windows.Forms.Label();
             this.maxloglinesUpDown = new System.Windows.Forms.NumericUpDown();
@@ -139,8 +139,8 @@ namespace PingNotify
             ((System.ComponentModel.ISupportInitialize)(this.dataSet1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.hostinfo)).BeginInit();
             this.frontTabControl.SuspendLayout();
-            this.emailTabControl.SuspendLayout();
-            this.pingControl.SuspendLayout();
+            this.emailTab.SuspendLayout();
+            this.pingTab.SuspendLayout();
             this.LogTab.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.maxloglinesUpDown)).BeginInit();
             this.SuspendLayout();
@@ -488,8 +488,8 @@ namespace PingNotify
             // 
             // frontTabControl
             // 
-            this.frontTabControl.Controls.Add(this.emailTabControl);
-            this.frontTabControl.Controls.Add(this.pingControl);
+            this.frontTabControl.Controls.Add(this.emailTab);
+            this.frontTabControl.Controls.Add(this.pingTab);
             this.frontTabControl.Controls.Add(this.LogTab);
             this.frontTabControl.Location = new System.Drawing.Point(12, 107);
             this.frontTabControl.Name = "frontTabControl";
@@ -497,34 +497,34 @@ namespace PingNotify
             this.frontTabControl.Size = new System.Drawing.Size(226, 317);
             this.frontTabControl.TabIndex = 21;
             // 
-            // emailTabControl
+            // emailTab
             // 
-            this.emailTabControl.Controls.Add(this.tickToSendEmail);
-            this.emailTabControl.Controls.Add(this.toTextBox);
-            this.emailTabControl.Controls.Add(this.fromTextBox);
-            this.emailTabControl.Controls.Add(this.mailServerTextBox);
-            this.emailTabControl.Controls.Add(this.toLabel);
-            this.emailTabControl.Controls.Add(this.mailServerLabel);
-            this.emailTabControl.Controls.Add(this.fromLabel);
-            this.emailTabControl.Location = new System.Drawing.Point(4, 22);
-            this.emailTabControl.Name = "emailTabControl";
-            this.emailTabControl.Padding = new System.Windows.Forms.Padding(3);
-            this.emailTabControl.Size = new System.Drawing.Size(218, 291);
-            this.emailTabControl.TabIndex = 0;
-            this.emailTabControl.Text = "Email";
-            this.emailTabControl.UseVisualStyleBackColor = true;
+            this.emailTab.Controls.Add(this.tickToSendEmail);
+            this.emailTab.Controls.Add(this.toTextBox);
+            this.emailTab.Controls.Add(this.fromTextBox);
+            this.emailTab.Controls.Add(this.mailServerTextBox);
+            this.emailTab.Controls.Add(this.toLabel);
+            this.emailTab.Controls.Add(this.mailServerLabel);
+            this.emailTab.Controls.Add(this.fromLabel);
+            this.emailTab.Location = new System.Drawing.Point(4, 22);
+            this.emailTab.Name = "emailTab";
+            this.emailTab.Padding = new System.Windows.Forms.Padding(3);
+            this.emailTab.Size = new System.Drawing.Size(218, 291);
+            this.emailTab.TabIndex = 0;
+            this.emailTab.Text = "Email";
+            this.emailTab.UseVisualStyleBackColor = true;
             // 
-            // pingControl
+            // pingTab
             // 
-            this.pingControl.Controls.Add(this.intervalUpDown);
-            this.pingControl.Controls.Add(this.intervalLabel);
-            this.pingControl.Location = new System.Drawing.Point(4, 22);
-            this.pingControl.Name = "pingControl";
-            this.pingControl.Padding = new System.Windows.Forms.Padding(3);
-            this.pingControl.Size = new System.Drawing.Size(218, 291);
-            this.pingControl.TabIndex = 1;
-            this.pingControl.Text = "Ping";
-            this.pingControl.UseVisualStyleBackColor = true;
+            this.pingTab.Controls.Add(this.intervalUpDown);
+            this.pingTab.Controls.Add(this.intervalLabel);
+            this.pingTab.Location = new System.Drawing.Point(4, 22);
+            this.pingTab.Name = "pingTab";
+            this.pingTab.Padding = new System.Windows.Forms.Padding(3);
+            this.pingTab.Size = new System.Drawing.Size(218, 291);
+            this.pingTab.TabIndex = 1;
+            this.pingTab.Text = "Ping";
+            this.pingTab.UseVisualStyleBackColor = true;
             // 
             // LogTab
             // 
@@ -674,10 +674,10 @@ namespace PingNotify
             ((System.ComponentModel.ISupportInitialize)(this.dataSet1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.hostinfo)).EndInit();
             this.frontTabControl.ResumeLayout(false);
-            this.emailTabControl.ResumeLayout(false);
-            this.emailTabControl.PerformLayout();
-            this.pingControl.ResumeLayout(false);
-            this.pingControl.PerformLayout();
+            this.emailTab.ResumeLayout(false);
+            this.emailTab.PerformLayout();
+            this.pingTab.ResumeLayout(false);
+            this.pingTab.PerformLayout();
             this.LogTab.ResumeLayout(false);
             this.LogTab.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.maxloglinesUpDown)).EndInit();
