@@ -116,7 +116,7 @@ namespace PingNotify
                 if (reply.Status == IPStatus.Success)
                 {
                     // RoundtripTime is a long; Convert.ToInt16 throws OverflowException above
-                    // 32767 ms, and only PingException is caught below. With a 1000 ms timeout a
+                    // 32767 ms, which is not caught below. With a 1000 ms timeout a
                     // successful reply stays well under that.
                     resp = Convert.ToInt16(reply.RoundtripTime);
                     resp1 = resp;
